@@ -2,8 +2,6 @@
 
 namespace App2.App2_XamlTypeInfo
 {
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks","4.0.0.0")]
     internal partial class XamlTypeInfoProvider
     {
 

@@ -5,6 +5,336 @@ namespace App2.App2_XamlTypeInfo
 {
     internal partial class XamlTypeInfoProvider
     {
+        string[] _typeNameTable = null;
+        global::System.Type[] _typeTable = null;
+
+        private void InitTypeTables()
+        {
+            _typeNameTable = new string[160];
+            _typeNameTable[0] = "Windows.UI.Color";
+            _typeNameTable[1] = "System.ValueType";
+            _typeNameTable[2] = "Object";
+            _typeNameTable[3] = "Byte";
+            _typeNameTable[4] = "Syncfusion.UI.Xaml.Grid.VirtualizingCellsControl";
+            _typeNameTable[5] = "Windows.UI.Xaml.Controls.ContentControl";
+            _typeNameTable[6] = "Windows.UI.Xaml.Visibility";
+            _typeNameTable[7] = "Windows.UI.Xaml.Media.Brush";
+            _typeNameTable[8] = "Windows.UI.Xaml.Thickness";
+            _typeNameTable[9] = "Windows.Foundation.Rect";
+            _typeNameTable[10] = "Syncfusion.UI.Xaml.Grid.SfDataGrid";
+            _typeNameTable[11] = "Windows.UI.Xaml.Controls.Control";
+            _typeNameTable[12] = "Syncfusion.UI.Xaml.Grid.GridColumnSizer";
+            _typeNameTable[13] = "Syncfusion.Data.ICollectionViewAdv";
+            _typeNameTable[14] = "Syncfusion.UI.Xaml.Grid.GridColumnDragDropController";
+            _typeNameTable[15] = "Boolean";
+            _typeNameTable[16] = "Syncfusion.UI.Xaml.Grid.Cells.GridCellRendererCollection";
+            _typeNameTable[17] = "Syncfusion.UI.Xaml.Collections.ComponentModel.Disposable";
+            _typeNameTable[18] = "Syncfusion.UI.Xaml.Collections.ComponentModel.NonFinalizeDisposable";
+            _typeNameTable[19] = "Syncfusion.UI.Xaml.Grid.IGridSelectionController";
+            _typeNameTable[20] = "Syncfusion.UI.Xaml.Grid.AutoScroller";
+            _typeNameTable[21] = "Syncfusion.UI.Xaml.Grid.GridValidationMode";
+            _typeNameTable[22] = "System.Enum";
+            _typeNameTable[23] = "Int32";
+            _typeNameTable[24] = "System.Type";
+            _typeNameTable[25] = "Syncfusion.UI.Xaml.Grid.SortClickAction";
+            _typeNameTable[26] = "Syncfusion.UI.Xaml.Grid.SortColumnDescriptions";
+            _typeNameTable[27] = "System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Grid.SortColumnDescription>";
+            _typeNameTable[28] = "System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Grid.SortColumnDescription>";
+            _typeNameTable[29] = "Syncfusion.UI.Xaml.Grid.SortColumnDescription";
+            _typeNameTable[30] = "Windows.UI.Xaml.DependencyObject";
+            _typeNameTable[31] = "String";
+            _typeNameTable[32] = "Syncfusion.Data.ListSortDirection";
+            _typeNameTable[33] = "Syncfusion.UI.Xaml.Grid.StackedHeaderRows";
+            _typeNameTable[34] = "System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Grid.StackedHeaderRow>";
+            _typeNameTable[35] = "System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Grid.StackedHeaderRow>";
+            _typeNameTable[36] = "Syncfusion.UI.Xaml.Grid.StackedHeaderRow";
+            _typeNameTable[37] = "Syncfusion.UI.Xaml.Grid.StackedColumns";
+            _typeNameTable[38] = "System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Grid.StackedColumn>";
+            _typeNameTable[39] = "System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Grid.StackedColumn>";
+            _typeNameTable[40] = "Syncfusion.UI.Xaml.Grid.StackedColumn";
+            _typeNameTable[41] = "Syncfusion.Data.SortComparers";
+            _typeNameTable[42] = "System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.Data.SortComparer>";
+            _typeNameTable[43] = "System.Collections.ObjectModel.Collection`1<Syncfusion.Data.SortComparer>";
+            _typeNameTable[44] = "Syncfusion.Data.SortComparer";
+            _typeNameTable[45] = "System.Collections.IComparer";
+            _typeNameTable[46] = "Syncfusion.UI.Xaml.Grid.Columns";
+            _typeNameTable[47] = "System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Grid.GridColumn>";
+            _typeNameTable[48] = "System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Grid.GridColumn>";
+            _typeNameTable[49] = "Syncfusion.UI.Xaml.Grid.GridColumn";
+            _typeNameTable[50] = "Windows.UI.Xaml.Style";
+            _typeNameTable[51] = "Windows.UI.Xaml.Controls.StyleSelector";
+            _typeNameTable[52] = "Windows.UI.Xaml.DataTemplate";
+            _typeNameTable[53] = "Windows.UI.Xaml.Data.BindingBase";
+            _typeNameTable[54] = "Windows.UI.Xaml.TextAlignment";
+            _typeNameTable[55] = "Windows.UI.Xaml.HorizontalAlignment";
+            _typeNameTable[56] = "Syncfusion.UI.Xaml.Grid.GridLengthUnitType";
+            _typeNameTable[57] = "Double";
+            _typeNameTable[58] = "Windows.UI.Xaml.Controls.DataTemplateSelector";
+            _typeNameTable[59] = "System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.Data.FilterPredicate>";
+            _typeNameTable[60] = "System.Collections.ObjectModel.Collection`1<Syncfusion.Data.FilterPredicate>";
+            _typeNameTable[61] = "Syncfusion.Data.FilterPredicate";
+            _typeNameTable[62] = "Syncfusion.Data.FilterType";
+            _typeNameTable[63] = "Syncfusion.Data.PredicateType";
+            _typeNameTable[64] = "Syncfusion.Data.FilterBehavior";
+            _typeNameTable[65] = "Syncfusion.UI.Xaml.Grid.AutoGenerateColumnsMode";
+            _typeNameTable[66] = "System.Collections.ObjectModel.ObservableCollection`1<Object>";
+            _typeNameTable[67] = "System.Collections.ObjectModel.Collection`1<Object>";
+            _typeNameTable[68] = "Syncfusion.UI.Xaml.Grid.GridSelectionMode";
+            _typeNameTable[69] = "Syncfusion.UI.Xaml.Grid.GroupColumnDescriptions";
+            _typeNameTable[70] = "System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Grid.GroupColumnDescription>";
+            _typeNameTable[71] = "System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Grid.GroupColumnDescription>";
+            _typeNameTable[72] = "Syncfusion.UI.Xaml.Grid.GroupColumnDescription";
+            _typeNameTable[73] = "Windows.UI.Xaml.Data.IValueConverter";
+            _typeNameTable[74] = "System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Grid.GridSummaryRow>";
+            _typeNameTable[75] = "System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Grid.GridSummaryRow>";
+            _typeNameTable[76] = "Syncfusion.UI.Xaml.Grid.GridSummaryRow";
+            _typeNameTable[77] = "System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.Data.ISummaryColumn>";
+            _typeNameTable[78] = "System.Collections.ObjectModel.Collection`1<Syncfusion.Data.ISummaryColumn>";
+            _typeNameTable[79] = "Syncfusion.Data.ISummaryColumn";
+            _typeNameTable[80] = "Syncfusion.Data.ISummaryAggregate";
+            _typeNameTable[81] = "Syncfusion.Data.SummaryType";
+            _typeNameTable[82] = "System.Collections.Generic.IComparer`1<Syncfusion.Data.Group>";
+            _typeNameTable[83] = "Syncfusion.UI.Xaml.Grid.GridCopyPasteOption";
+            _typeNameTable[84] = "Syncfusion.UI.Xaml.Grid.GridPasteOption";
+            _typeNameTable[85] = "Syncfusion.UI.Xaml.Grid.GridCopyOption";
+            _typeNameTable[86] = "Syncfusion.UI.Xaml.Grid.IGridCopyPaste";
+            _typeNameTable[87] = "Syncfusion.Data.LiveDataUpdateMode";
+            _typeNameTable[88] = "Syncfusion.UI.Xaml.Grid.EditTrigger";
+            _typeNameTable[89] = "Syncfusion.UI.Xaml.Grid.NavigationMode";
+            _typeNameTable[90] = "Syncfusion.UI.Xaml.Grid.DetailsViewDefinition";
+            _typeNameTable[91] = "System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Grid.ViewDefinition>";
+            _typeNameTable[92] = "System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Grid.ViewDefinition>";
+            _typeNameTable[93] = "Syncfusion.UI.Xaml.Grid.ViewDefinition";
+            _typeNameTable[94] = "Syncfusion.UI.Xaml.Grid.AddNewRowPosition";
+            _typeNameTable[95] = "Syncfusion.UI.Xaml.Grid.PrintSettings";
+            _typeNameTable[96] = "Syncfusion.UI.Xaml.Grid.EditorSelectionBehavior";
+            _typeNameTable[97] = "Syncfusion.UI.Xaml.Grid.GridSelectionUnit";
+            _typeNameTable[98] = "Syncfusion.UI.Xaml.Grid.GridCellInfo";
+            _typeNameTable[99] = "Syncfusion.UI.Xaml.Grid.GridHeaderCellControl";
+            _typeNameTable[100] = "Syncfusion.UI.Xaml.Grid.GridCell";
+            _typeNameTable[101] = "Syncfusion.UI.Xaml.Grid.DataColumnBase";
+            _typeNameTable[102] = "Syncfusion.UI.Xaml.Controls.Input.SfTextBoxExt";
+            _typeNameTable[103] = "Windows.UI.Xaml.Controls.TextBox";
+            _typeNameTable[104] = "System.Collections.IEnumerable";
+            _typeNameTable[105] = "Windows.UI.Xaml.Controls.ItemsPanelTemplate";
+            _typeNameTable[106] = "Windows.Foundation.Point";
+            _typeNameTable[107] = "Syncfusion.UI.Xaml.Controls.Input.AutoCompleteMode";
+            _typeNameTable[108] = "Syncfusion.UI.Xaml.Controls.Input.SuggestionBoxPlacement";
+            _typeNameTable[109] = "Syncfusion.UI.Xaml.Controls.Input.SuggestionMode";
+            _typeNameTable[110] = "System.TimeSpan";
+            _typeNameTable[111] = "Syncfusion.UI.Xaml.Grid.HeaderRowControl";
+            _typeNameTable[112] = "Syncfusion.UI.Xaml.Grid.GroupDropArea";
+            _typeNameTable[113] = "Syncfusion.UI.Xaml.Grid.GroupDropAreaItem";
+            _typeNameTable[114] = "App2.MainPage";
+            _typeNameTable[115] = "Windows.UI.Xaml.Controls.Page";
+            _typeNameTable[116] = "Windows.UI.Xaml.Controls.Grid";
+            _typeNameTable[117] = "Syncfusion.UI.Xaml.Schedule.SfSchedule";
+            _typeNameTable[118] = "Syncfusion.UI.Xaml.Schedule.ScheduleType";
+            _typeNameTable[119] = "Syncfusion.UI.Xaml.Schedule.TimeInterval";
+            _typeNameTable[120] = "Syncfusion.UI.Xaml.Schedule.ScheduleAppointment";
+            _typeNameTable[121] = "Syncfusion.UI.Xaml.Schedule.AppointmentBehaviour";
+            _typeNameTable[122] = "Syncfusion.UI.Xaml.Schedule.ScheduleAppointmentCollection";
+            _typeNameTable[123] = "System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Schedule.ScheduleAppointment>";
+            _typeNameTable[124] = "System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Schedule.ScheduleAppointment>";
+            _typeNameTable[125] = "Syncfusion.UI.Xaml.Schedule.TimeZone";
+            _typeNameTable[126] = "Syncfusion.UI.Xaml.Schedule.ReminderTimeType";
+            _typeNameTable[127] = "System.DateTime";
+            _typeNameTable[128] = "Syncfusion.UI.Xaml.Schedule.ScheduleAppointmentStatus";
+            _typeNameTable[129] = "System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Schedule.Resource>";
+            _typeNameTable[130] = "System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Schedule.Resource>";
+            _typeNameTable[131] = "Syncfusion.UI.Xaml.Schedule.Resource";
+            _typeNameTable[132] = "Syncfusion.UI.Xaml.Schedule.ScheduleAppointmentStatusCollection";
+            _typeNameTable[133] = "System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Schedule.ScheduleAppointmentStatus>";
+            _typeNameTable[134] = "System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Schedule.ScheduleAppointmentStatus>";
+            _typeNameTable[135] = "Syncfusion.UI.Xaml.Schedule.ScheduleAppointmentMapping";
+            _typeNameTable[136] = "System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Schedule.ResourceType>";
+            _typeNameTable[137] = "System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Schedule.ResourceType>";
+            _typeNameTable[138] = "Syncfusion.UI.Xaml.Schedule.ResourceType";
+            _typeNameTable[139] = "Syncfusion.UI.Xaml.Schedule.DayHeaderOrder";
+            _typeNameTable[140] = "Syncfusion.UI.Xaml.Schedule.TimeModes";
+            _typeNameTable[141] = "Syncfusion.UI.Xaml.Schedule.MenuType";
+            _typeNameTable[142] = "System.Collections.ObjectModel.ObservableCollection`1<System.DateTime>";
+            _typeNameTable[143] = "System.Collections.ObjectModel.Collection`1<System.DateTime>";
+            _typeNameTable[144] = "System.DayOfWeek";
+            _typeNameTable[145] = "System.DateTimeKind";
+            _typeNameTable[146] = "Int64";
+            _typeNameTable[147] = "Syncfusion.UI.Xaml.Schedule.NonAccessibleBlockCollection";
+            _typeNameTable[148] = "System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Schedule.NonAccessibleBlock>";
+            _typeNameTable[149] = "System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Schedule.NonAccessibleBlock>";
+            _typeNameTable[150] = "Syncfusion.UI.Xaml.Schedule.NonAccessibleBlock";
+            _typeNameTable[151] = "Syncfusion.UI.Xaml.Schedule.TimeZoneCollection";
+            _typeNameTable[152] = "System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Schedule.TimeZone>";
+            _typeNameTable[153] = "System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Schedule.TimeZone>";
+            _typeNameTable[154] = "System.Collections.ObjectModel.ObservableCollection`1<System.DayOfWeek>";
+            _typeNameTable[155] = "System.Collections.ObjectModel.Collection`1<System.DayOfWeek>";
+            _typeNameTable[156] = "Windows.UI.Xaml.Media.DoubleCollection";
+            _typeNameTable[157] = "SchedulePage";
+            _typeNameTable[158] = "App2.Common.ObservableDictionary";
+            _typeNameTable[159] = "App2.Common.NavigationHelper";
+
+            _typeTable = new global::System.Type[160];
+            _typeTable[0] = typeof(global::Windows.UI.Color);
+            _typeTable[1] = typeof(global::System.ValueType);
+            _typeTable[2] = typeof(global::System.Object);
+            _typeTable[3] = typeof(global::System.Byte);
+            _typeTable[4] = typeof(global::Syncfusion.UI.Xaml.Grid.VirtualizingCellsControl);
+            _typeTable[5] = typeof(global::Windows.UI.Xaml.Controls.ContentControl);
+            _typeTable[6] = typeof(global::Windows.UI.Xaml.Visibility);
+            _typeTable[7] = typeof(global::Windows.UI.Xaml.Media.Brush);
+            _typeTable[8] = typeof(global::Windows.UI.Xaml.Thickness);
+            _typeTable[9] = typeof(global::Windows.Foundation.Rect);
+            _typeTable[10] = typeof(global::Syncfusion.UI.Xaml.Grid.SfDataGrid);
+            _typeTable[11] = typeof(global::Windows.UI.Xaml.Controls.Control);
+            _typeTable[12] = typeof(global::Syncfusion.UI.Xaml.Grid.GridColumnSizer);
+            _typeTable[13] = typeof(global::Syncfusion.Data.ICollectionViewAdv);
+            _typeTable[14] = typeof(global::Syncfusion.UI.Xaml.Grid.GridColumnDragDropController);
+            _typeTable[15] = typeof(global::System.Boolean);
+            _typeTable[16] = typeof(global::Syncfusion.UI.Xaml.Grid.Cells.GridCellRendererCollection);
+            _typeTable[17] = typeof(global::Syncfusion.UI.Xaml.Collections.ComponentModel.Disposable);
+            _typeTable[18] = typeof(global::Syncfusion.UI.Xaml.Collections.ComponentModel.NonFinalizeDisposable);
+            _typeTable[19] = typeof(global::Syncfusion.UI.Xaml.Grid.IGridSelectionController);
+            _typeTable[20] = typeof(global::Syncfusion.UI.Xaml.Grid.AutoScroller);
+            _typeTable[21] = typeof(global::Syncfusion.UI.Xaml.Grid.GridValidationMode);
+            _typeTable[22] = typeof(global::System.Enum);
+            _typeTable[23] = typeof(global::System.Int32);
+            _typeTable[24] = typeof(global::System.Type);
+            _typeTable[25] = typeof(global::Syncfusion.UI.Xaml.Grid.SortClickAction);
+            _typeTable[26] = typeof(global::Syncfusion.UI.Xaml.Grid.SortColumnDescriptions);
+            _typeTable[27] = typeof(global::System.Collections.ObjectModel.ObservableCollection<global::Syncfusion.UI.Xaml.Grid.SortColumnDescription>);
+            _typeTable[28] = typeof(global::System.Collections.ObjectModel.Collection<global::Syncfusion.UI.Xaml.Grid.SortColumnDescription>);
+            _typeTable[29] = typeof(global::Syncfusion.UI.Xaml.Grid.SortColumnDescription);
+            _typeTable[30] = typeof(global::Windows.UI.Xaml.DependencyObject);
+            _typeTable[31] = typeof(global::System.String);
+            _typeTable[32] = typeof(global::Syncfusion.Data.ListSortDirection);
+            _typeTable[33] = typeof(global::Syncfusion.UI.Xaml.Grid.StackedHeaderRows);
+            _typeTable[34] = typeof(global::System.Collections.ObjectModel.ObservableCollection<global::Syncfusion.UI.Xaml.Grid.StackedHeaderRow>);
+            _typeTable[35] = typeof(global::System.Collections.ObjectModel.Collection<global::Syncfusion.UI.Xaml.Grid.StackedHeaderRow>);
+            _typeTable[36] = typeof(global::Syncfusion.UI.Xaml.Grid.StackedHeaderRow);
+            _typeTable[37] = typeof(global::Syncfusion.UI.Xaml.Grid.StackedColumns);
+            _typeTable[38] = typeof(global::System.Collections.ObjectModel.ObservableCollection<global::Syncfusion.UI.Xaml.Grid.StackedColumn>);
+            _typeTable[39] = typeof(global::System.Collections.ObjectModel.Collection<global::Syncfusion.UI.Xaml.Grid.StackedColumn>);
+            _typeTable[40] = typeof(global::Syncfusion.UI.Xaml.Grid.StackedColumn);
+            _typeTable[41] = typeof(global::Syncfusion.Data.SortComparers);
+            _typeTable[42] = typeof(global::System.Collections.ObjectModel.ObservableCollection<global::Syncfusion.Data.SortComparer>);
+            _typeTable[43] = typeof(global::System.Collections.ObjectModel.Collection<global::Syncfusion.Data.SortComparer>);
+            _typeTable[44] = typeof(global::Syncfusion.Data.SortComparer);
+            _typeTable[45] = typeof(global::System.Collections.IComparer);
+            _typeTable[46] = typeof(global::Syncfusion.UI.Xaml.Grid.Columns);
+            _typeTable[47] = typeof(global::System.Collections.ObjectModel.ObservableCollection<global::Syncfusion.UI.Xaml.Grid.GridColumn>);
+            _typeTable[48] = typeof(global::System.Collections.ObjectModel.Collection<global::Syncfusion.UI.Xaml.Grid.GridColumn>);
+            _typeTable[49] = typeof(global::Syncfusion.UI.Xaml.Grid.GridColumn);
+            _typeTable[50] = typeof(global::Windows.UI.Xaml.Style);
+            _typeTable[51] = typeof(global::Windows.UI.Xaml.Controls.StyleSelector);
+            _typeTable[52] = typeof(global::Windows.UI.Xaml.DataTemplate);
+            _typeTable[53] = typeof(global::Windows.UI.Xaml.Data.BindingBase);
+            _typeTable[54] = typeof(global::Windows.UI.Xaml.TextAlignment);
+            _typeTable[55] = typeof(global::Windows.UI.Xaml.HorizontalAlignment);
+            _typeTable[56] = typeof(global::Syncfusion.UI.Xaml.Grid.GridLengthUnitType);
+            _typeTable[57] = typeof(global::System.Double);
+            _typeTable[58] = typeof(global::Windows.UI.Xaml.Controls.DataTemplateSelector);
+            _typeTable[59] = typeof(global::System.Collections.ObjectModel.ObservableCollection<global::Syncfusion.Data.FilterPredicate>);
+            _typeTable[60] = typeof(global::System.Collections.ObjectModel.Collection<global::Syncfusion.Data.FilterPredicate>);
+            _typeTable[61] = typeof(global::Syncfusion.Data.FilterPredicate);
+            _typeTable[62] = typeof(global::Syncfusion.Data.FilterType);
+            _typeTable[63] = typeof(global::Syncfusion.Data.PredicateType);
+            _typeTable[64] = typeof(global::Syncfusion.Data.FilterBehavior);
+            _typeTable[65] = typeof(global::Syncfusion.UI.Xaml.Grid.AutoGenerateColumnsMode);
+            _typeTable[66] = typeof(global::System.Collections.ObjectModel.ObservableCollection<global::System.Object>);
+            _typeTable[67] = typeof(global::System.Collections.ObjectModel.Collection<global::System.Object>);
+            _typeTable[68] = typeof(global::Syncfusion.UI.Xaml.Grid.GridSelectionMode);
+            _typeTable[69] = typeof(global::Syncfusion.UI.Xaml.Grid.GroupColumnDescriptions);
+            _typeTable[70] = typeof(global::System.Collections.ObjectModel.ObservableCollection<global::Syncfusion.UI.Xaml.Grid.GroupColumnDescription>);
+            _typeTable[71] = typeof(global::System.Collections.ObjectModel.Collection<global::Syncfusion.UI.Xaml.Grid.GroupColumnDescription>);
+            _typeTable[72] = typeof(global::Syncfusion.UI.Xaml.Grid.GroupColumnDescription);
+            _typeTable[73] = typeof(global::Windows.UI.Xaml.Data.IValueConverter);
+            _typeTable[74] = typeof(global::System.Collections.ObjectModel.ObservableCollection<global::Syncfusion.UI.Xaml.Grid.GridSummaryRow>);
+            _typeTable[75] = typeof(global::System.Collections.ObjectModel.Collection<global::Syncfusion.UI.Xaml.Grid.GridSummaryRow>);
+            _typeTable[76] = typeof(global::Syncfusion.UI.Xaml.Grid.GridSummaryRow);
+            _typeTable[77] = typeof(global::System.Collections.ObjectModel.ObservableCollection<global::Syncfusion.Data.ISummaryColumn>);
+            _typeTable[78] = typeof(global::System.Collections.ObjectModel.Collection<global::Syncfusion.Data.ISummaryColumn>);
+            _typeTable[79] = typeof(global::Syncfusion.Data.ISummaryColumn);
+            _typeTable[80] = typeof(global::Syncfusion.Data.ISummaryAggregate);
+            _typeTable[81] = typeof(global::Syncfusion.Data.SummaryType);
+            _typeTable[82] = typeof(global::System.Collections.Generic.IComparer<global::Syncfusion.Data.Group>);
+            _typeTable[83] = typeof(global::Syncfusion.UI.Xaml.Grid.GridCopyPasteOption);
+            _typeTable[84] = typeof(global::Syncfusion.UI.Xaml.Grid.GridPasteOption);
+            _typeTable[85] = typeof(global::Syncfusion.UI.Xaml.Grid.GridCopyOption);
+            _typeTable[86] = typeof(global::Syncfusion.UI.Xaml.Grid.IGridCopyPaste);
+            _typeTable[87] = typeof(global::Syncfusion.Data.LiveDataUpdateMode);
+            _typeTable[88] = typeof(global::Syncfusion.UI.Xaml.Grid.EditTrigger);
+            _typeTable[89] = typeof(global::Syncfusion.UI.Xaml.Grid.NavigationMode);
+            _typeTable[90] = typeof(global::Syncfusion.UI.Xaml.Grid.DetailsViewDefinition);
+            _typeTable[91] = typeof(global::System.Collections.ObjectModel.ObservableCollection<global::Syncfusion.UI.Xaml.Grid.ViewDefinition>);
+            _typeTable[92] = typeof(global::System.Collections.ObjectModel.Collection<global::Syncfusion.UI.Xaml.Grid.ViewDefinition>);
+            _typeTable[93] = typeof(global::Syncfusion.UI.Xaml.Grid.ViewDefinition);
+            _typeTable[94] = typeof(global::Syncfusion.UI.Xaml.Grid.AddNewRowPosition);
+            _typeTable[95] = typeof(global::Syncfusion.UI.Xaml.Grid.PrintSettings);
+            _typeTable[96] = typeof(global::Syncfusion.UI.Xaml.Grid.EditorSelectionBehavior);
+            _typeTable[97] = typeof(global::Syncfusion.UI.Xaml.Grid.GridSelectionUnit);
+            _typeTable[98] = typeof(global::Syncfusion.UI.Xaml.Grid.GridCellInfo);
+            _typeTable[99] = typeof(global::Syncfusion.UI.Xaml.Grid.GridHeaderCellControl);
+            _typeTable[100] = typeof(global::Syncfusion.UI.Xaml.Grid.GridCell);
+            _typeTable[101] = typeof(global::Syncfusion.UI.Xaml.Grid.DataColumnBase);
+            _typeTable[102] = typeof(global::Syncfusion.UI.Xaml.Controls.Input.SfTextBoxExt);
+            _typeTable[103] = typeof(global::Windows.UI.Xaml.Controls.TextBox);
+            _typeTable[104] = typeof(global::System.Collections.IEnumerable);
+            _typeTable[105] = typeof(global::Windows.UI.Xaml.Controls.ItemsPanelTemplate);
+            _typeTable[106] = typeof(global::Windows.Foundation.Point);
+            _typeTable[107] = typeof(global::Syncfusion.UI.Xaml.Controls.Input.AutoCompleteMode);
+            _typeTable[108] = typeof(global::Syncfusion.UI.Xaml.Controls.Input.SuggestionBoxPlacement);
+            _typeTable[109] = typeof(global::Syncfusion.UI.Xaml.Controls.Input.SuggestionMode);
+            _typeTable[110] = typeof(global::System.TimeSpan);
+            _typeTable[111] = typeof(global::Syncfusion.UI.Xaml.Grid.HeaderRowControl);
+            _typeTable[112] = typeof(global::Syncfusion.UI.Xaml.Grid.GroupDropArea);
+            _typeTable[113] = typeof(global::Syncfusion.UI.Xaml.Grid.GroupDropAreaItem);
+            _typeTable[114] = typeof(global::App2.MainPage);
+            _typeTable[115] = typeof(global::Windows.UI.Xaml.Controls.Page);
+            _typeTable[116] = typeof(global::Windows.UI.Xaml.Controls.Grid);
+            _typeTable[117] = typeof(global::Syncfusion.UI.Xaml.Schedule.SfSchedule);
+            _typeTable[118] = typeof(global::Syncfusion.UI.Xaml.Schedule.ScheduleType);
+            _typeTable[119] = typeof(global::Syncfusion.UI.Xaml.Schedule.TimeInterval);
+            _typeTable[120] = typeof(global::Syncfusion.UI.Xaml.Schedule.ScheduleAppointment);
+            _typeTable[121] = typeof(global::Syncfusion.UI.Xaml.Schedule.AppointmentBehaviour);
+            _typeTable[122] = typeof(global::Syncfusion.UI.Xaml.Schedule.ScheduleAppointmentCollection);
+            _typeTable[123] = typeof(global::System.Collections.ObjectModel.ObservableCollection<global::Syncfusion.UI.Xaml.Schedule.ScheduleAppointment>);
+            _typeTable[124] = typeof(global::System.Collections.ObjectModel.Collection<global::Syncfusion.UI.Xaml.Schedule.ScheduleAppointment>);
+            _typeTable[125] = typeof(global::Syncfusion.UI.Xaml.Schedule.TimeZone);
+            _typeTable[126] = typeof(global::Syncfusion.UI.Xaml.Schedule.ReminderTimeType);
+            _typeTable[127] = typeof(global::System.DateTime);
+            _typeTable[128] = typeof(global::Syncfusion.UI.Xaml.Schedule.ScheduleAppointmentStatus);
+            _typeTable[129] = typeof(global::System.Collections.ObjectModel.ObservableCollection<global::Syncfusion.UI.Xaml.Schedule.Resource>);
+            _typeTable[130] = typeof(global::System.Collections.ObjectModel.Collection<global::Syncfusion.UI.Xaml.Schedule.Resource>);
+            _typeTable[131] = typeof(global::Syncfusion.UI.Xaml.Schedule.Resource);
+            _typeTable[132] = typeof(global::Syncfusion.UI.Xaml.Schedule.ScheduleAppointmentStatusCollection);
+            _typeTable[133] = typeof(global::System.Collections.ObjectModel.ObservableCollection<global::Syncfusion.UI.Xaml.Schedule.ScheduleAppointmentStatus>);
+            _typeTable[134] = typeof(global::System.Collections.ObjectModel.Collection<global::Syncfusion.UI.Xaml.Schedule.ScheduleAppointmentStatus>);
+            _typeTable[135] = typeof(global::Syncfusion.UI.Xaml.Schedule.ScheduleAppointmentMapping);
+            _typeTable[136] = typeof(global::System.Collections.ObjectModel.ObservableCollection<global::Syncfusion.UI.Xaml.Schedule.ResourceType>);
+            _typeTable[137] = typeof(global::System.Collections.ObjectModel.Collection<global::Syncfusion.UI.Xaml.Schedule.ResourceType>);
+            _typeTable[138] = typeof(global::Syncfusion.UI.Xaml.Schedule.ResourceType);
+            _typeTable[139] = typeof(global::Syncfusion.UI.Xaml.Schedule.DayHeaderOrder);
+            _typeTable[140] = typeof(global::Syncfusion.UI.Xaml.Schedule.TimeModes);
+            _typeTable[141] = typeof(global::Syncfusion.UI.Xaml.Schedule.MenuType);
+            _typeTable[142] = typeof(global::System.Collections.ObjectModel.ObservableCollection<global::System.DateTime>);
+            _typeTable[143] = typeof(global::System.Collections.ObjectModel.Collection<global::System.DateTime>);
+            _typeTable[144] = typeof(global::System.DayOfWeek);
+            _typeTable[145] = typeof(global::System.DateTimeKind);
+            _typeTable[146] = typeof(global::System.Int64);
+            _typeTable[147] = typeof(global::Syncfusion.UI.Xaml.Schedule.NonAccessibleBlockCollection);
+            _typeTable[148] = typeof(global::System.Collections.ObjectModel.ObservableCollection<global::Syncfusion.UI.Xaml.Schedule.NonAccessibleBlock>);
+            _typeTable[149] = typeof(global::System.Collections.ObjectModel.Collection<global::Syncfusion.UI.Xaml.Schedule.NonAccessibleBlock>);
+            _typeTable[150] = typeof(global::Syncfusion.UI.Xaml.Schedule.NonAccessibleBlock);
+            _typeTable[151] = typeof(global::Syncfusion.UI.Xaml.Schedule.TimeZoneCollection);
+            _typeTable[152] = typeof(global::System.Collections.ObjectModel.ObservableCollection<global::Syncfusion.UI.Xaml.Schedule.TimeZone>);
+            _typeTable[153] = typeof(global::System.Collections.ObjectModel.Collection<global::Syncfusion.UI.Xaml.Schedule.TimeZone>);
+            _typeTable[154] = typeof(global::System.Collections.ObjectModel.ObservableCollection<global::System.DayOfWeek>);
+            _typeTable[155] = typeof(global::System.Collections.ObjectModel.Collection<global::System.DayOfWeek>);
+            _typeTable[156] = typeof(global::Windows.UI.Xaml.Media.DoubleCollection);
+            _typeTable[157] = typeof(global::SchedulePage);
+            _typeTable[158] = typeof(global::App2.Common.ObservableDictionary);
+            _typeTable[159] = typeof(global::App2.Common.NavigationHelper);
+        }
+
         // Fully qualified type name to index lookup.
         // Returns -1 if type is not found.
         // Triggers type table initialization.
@@ -230,7 +560,7 @@ namespace App2.App2_XamlTypeInfo
         }
         private object Activate_114_MainPage()
         {
-            return new global::MainPage();
+            return new global::App2.MainPage();
         }
         private object Activate_117_SfSchedule()
         {
@@ -622,6 +952,43 @@ namespace App2.App2_XamlTypeInfo
             var collection = (global::System.Collections.Generic.ICollection<global::Syncfusion.UI.Xaml.Schedule.NonAccessibleBlock>)instance;
             var newItem = (global::Syncfusion.UI.Xaml.Schedule.NonAccessibleBlock)item;
             collection.Add(newItem);
+        }
+        private void VectorAdd_151_TimeZoneCollection(object instance, object item)
+        {
+            var collection = (global::System.Collections.Generic.ICollection<global::Syncfusion.UI.Xaml.Schedule.TimeZone>)instance;
+            var newItem = (global::Syncfusion.UI.Xaml.Schedule.TimeZone)item;
+            collection.Add(newItem);
+        }
+        private void VectorAdd_152_ObservableCollection(object instance, object item)
+        {
+            var collection = (global::System.Collections.Generic.ICollection<global::Syncfusion.UI.Xaml.Schedule.TimeZone>)instance;
+            var newItem = (global::Syncfusion.UI.Xaml.Schedule.TimeZone)item;
+            collection.Add(newItem);
+        }
+        private void VectorAdd_153_Collection(object instance, object item)
+        {
+            var collection = (global::System.Collections.Generic.ICollection<global::Syncfusion.UI.Xaml.Schedule.TimeZone>)instance;
+            var newItem = (global::Syncfusion.UI.Xaml.Schedule.TimeZone)item;
+            collection.Add(newItem);
+        }
+        private void VectorAdd_154_ObservableCollection(object instance, object item)
+        {
+            var collection = (global::System.Collections.Generic.ICollection<global::System.DayOfWeek>)instance;
+            var newItem = (global::System.DayOfWeek)item;
+            collection.Add(newItem);
+        }
+        private void VectorAdd_155_Collection(object instance, object item)
+        {
+            var collection = (global::System.Collections.Generic.ICollection<global::System.DayOfWeek>)instance;
+            var newItem = (global::System.DayOfWeek)item;
+            collection.Add(newItem);
+        }
+        private void MapAdd_158_ObservableDictionary(object instance, object key, object item)
+        {
+            var collection = (global::System.Collections.Generic.IDictionary<global::System.String, global::System.Object>)instance;
+            var newKey = (global::System.String)key;
+            var newItem = (global::System.Object)item;
+            collection.Add(newKey, newItem);
         }
     }
 }
