@@ -1082,18 +1082,18 @@ namespace App2.App2_XamlTypeInfo
 
                 foreach (string valuePart in valueParts)
                 {
+                    string name = valuePart.Trim();
                     object partValue;
                     int enumFieldValue = 0;
-                    if (_enumValues.TryGetValue(valuePart.Trim(), out partValue))
+                    if (_enumValues.TryGetValue(name, out partValue))
                     {
                         enumFieldValue = global::System.Convert.ToInt32(partValue);
                     }
-                    else if (!int.TryParse(valuePart.Trim(), global::System.Globalization.NumberStyles.Integer, global::System.Globalization.CultureInfo.InvariantCulture, out enumFieldValue))
+                    else if (!int.TryParse(name, global::System.Globalization.NumberStyles.Integer, global::System.Globalization.CultureInfo.InvariantCulture, out enumFieldValue))
                     {
-                        partValue = null;
                         foreach (string key in _enumValues.Keys)
                         {
-                            if (string.Compare(valuePart.Trim(), key, global::System.StringComparison.OrdinalIgnoreCase) == 0)
+                            if (string.Compare(name, key, global::System.StringComparison.OrdinalIgnoreCase) == 0)
                             {
                                 partValue = _enumValues[key];
                                 break;
