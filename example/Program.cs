@@ -4,6 +4,7 @@
 
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Xml.Linq;
@@ -111,7 +112,7 @@ static class Program
             return;
         }
         object value = member.GetValue(instance);
-        Console.WriteLine(indent + "  " + member.Name + " = " + (value is ICollection items ? items.Count + " item(s)" : value));
+        Console.WriteLine(indent + "  " + member.Name + " = " + (value is ICollection items ? items.Count + " item(s)" : value is ICollection<KeyValuePair<string, object>> map ? map.Count + " item(s)" : value));
     }
 
     // A property element's children go to the member's current collection or map, or a single child is its value.

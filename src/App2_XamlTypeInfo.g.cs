@@ -125,7 +125,7 @@ namespace App2.App2_XamlTypeInfo
             _typeNameTable[111] = "Syncfusion.UI.Xaml.Grid.HeaderRowControl";
             _typeNameTable[112] = "Syncfusion.UI.Xaml.Grid.GroupDropArea";
             _typeNameTable[113] = "Syncfusion.UI.Xaml.Grid.GroupDropAreaItem";
-            _typeNameTable[114] = "App2.MainPage";
+            _typeNameTable[114] = "MainPage";
             _typeNameTable[115] = "Windows.UI.Xaml.Controls.Page";
             _typeNameTable[116] = "Windows.UI.Xaml.Controls.Grid";
             _typeNameTable[117] = "Syncfusion.UI.Xaml.Schedule.SfSchedule";
@@ -287,7 +287,7 @@ namespace App2.App2_XamlTypeInfo
             _typeTable[111] = typeof(global::Syncfusion.UI.Xaml.Grid.HeaderRowControl);
             _typeTable[112] = typeof(global::Syncfusion.UI.Xaml.Grid.GroupDropArea);
             _typeTable[113] = typeof(global::Syncfusion.UI.Xaml.Grid.GroupDropAreaItem);
-            _typeTable[114] = typeof(global::App2.MainPage);
+            _typeTable[114] = typeof(global::MainPage);
             _typeTable[115] = typeof(global::Windows.UI.Xaml.Controls.Page);
             _typeTable[116] = typeof(global::Windows.UI.Xaml.Controls.Grid);
             _typeTable[117] = typeof(global::Syncfusion.UI.Xaml.Schedule.SfSchedule);
@@ -560,7 +560,7 @@ namespace App2.App2_XamlTypeInfo
         }
         private object Activate_114_MainPage()
         {
-            return new global::App2.MainPage();
+            return new global::MainPage();
         }
         private object Activate_117_SfSchedule()
         {

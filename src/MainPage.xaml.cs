@@ -1,14 +1,11 @@
 using Windows.UI.Xaml.Controls;
 
-namespace App2
+/// <summary>
+/// The page that the application starts on; its content is loaded from MainPage.xaml by the XAML host.
+/// </summary>
+public sealed partial class MainPage : Page
 {
-    /// <summary>
-    /// The page that the application starts on; its content is loaded from MainPage.xaml by the XAML host.
-    /// </summary>
-    public sealed partial class MainPage : Page
+    public MainPage()
     {
-        public MainPage()
-        {
-        }
     }
 }

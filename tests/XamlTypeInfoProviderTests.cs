@@ -30,7 +30,7 @@ public class XamlTypeInfoProviderTests
     [Fact]
     public void ActivatesConstructibleTypesOnly()
     {
-        Assert.IsType<App2.MainPage>(provider.GetXamlType("App2.MainPage").ActivateInstance());
+        Assert.IsType<MainPage>(provider.GetXamlType("MainPage").ActivateInstance());
         Assert.IsType<SfDataGrid>(provider.GetXamlType("Syncfusion.UI.Xaml.Grid.SfDataGrid").ActivateInstance());
         var page = Assert.IsType<SchedulePage>(provider.GetXamlType("SchedulePage").ActivateInstance());
         Assert.NotNull(page.DefaultViewModel);
