@@ -60,6 +60,10 @@ static class Program
             {
                 Set(type, instance, child.Name.LocalName.Substring(dot + 1), indent, member =>
                 {
+                    if (child.FirstNode is XText text)
+                    {
+                        member.SetValue(instance, FromString(member.Type, text.Value.Trim()));
+                    }
                     foreach (XElement item in child.Elements())
                     {
                         Add(member, instance, item, indent + "    ");
@@ -138,11 +142,12 @@ static class Program
         }
     }
 
-    // Framework primitives take the plain .NET conversion; App2's own types convert through CreateFromString.
+    // Framework primitives take the plain .NET conversion (an Object member takes the string itself); App2's own
+    // types convert through CreateFromString.
     static object FromString(IXamlType type, string text)
     {
         Type underlying = type.UnderlyingType;
-        if (underlying == typeof(bool) || underlying == typeof(int) || underlying == typeof(double) || underlying == typeof(string))
+        if (underlying == typeof(bool) || underlying == typeof(int) || underlying == typeof(double) || underlying == typeof(string) || underlying == typeof(object))
         {
             return Convert.ChangeType(text, underlying, CultureInfo.InvariantCulture);
         }
